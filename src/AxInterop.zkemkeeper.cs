@@ -3303,4 +3303,483 @@ namespace Axzkemkeeper
             }
         }
     }
+    
+    public delegate void _IZKEMEvents_OnAttTransactionEventHandler(object sender, _IZKEMEvents_OnAttTransactionEvent e);
+    
+    public delegate void _IZKEMEvents_OnKeyPressEventHandler(object sender, _IZKEMEvents_OnKeyPressEvent e);
+    
+    public delegate void _IZKEMEvents_OnEnrollFingerEventHandler(object sender, _IZKEMEvents_OnEnrollFingerEvent e);
+    
+    public delegate void _IZKEMEvents_OnNewUserEventHandler(object sender, _IZKEMEvents_OnNewUserEvent e);
+    
+    public delegate void _IZKEMEvents_OnEMDataEventHandler(object sender, _IZKEMEvents_OnEMDataEvent e);
+    
+    public delegate void _IZKEMEvents_OnVerifyEventHandler(object sender, _IZKEMEvents_OnVerifyEvent e);
+    
+    public delegate void _IZKEMEvents_OnFingerFeatureEventHandler(object sender, _IZKEMEvents_OnFingerFeatureEvent e);
+    
+    public delegate void _IZKEMEvents_OnHIDNumEventHandler(object sender, _IZKEMEvents_OnHIDNumEvent e);
+    
+    public delegate void _IZKEMEvents_OnDoorEventHandler(object sender, _IZKEMEvents_OnDoorEvent e);
+    
+    public delegate void _IZKEMEvents_OnAlarmEventHandler(object sender, _IZKEMEvents_OnAlarmEvent e);
+    
+    public delegate void _IZKEMEvents_OnWriteCardEventHandler(object sender, _IZKEMEvents_OnWriteCardEvent e);
+    
+    public delegate void _IZKEMEvents_OnEmptyCardEventHandler(object sender, _IZKEMEvents_OnEmptyCardEvent e);
+    
+    public delegate void _IZKEMEvents_OnDeleteTemplateEventHandler(object sender, _IZKEMEvents_OnDeleteTemplateEvent e);
+    
+    public delegate void _IZKEMEvents_OnAttTransactionExEventHandler(object sender, _IZKEMEvents_OnAttTransactionExEvent e);
+    
+    public delegate void _IZKEMEvents_OnEnrollFingerExEventHandler(object sender, _IZKEMEvents_OnEnrollFingerExEvent e);
+    
+    public delegate void _IZKEMEvents_OnGeneralEventEventHandler(object sender, _IZKEMEvents_OnGeneralEventEvent e);
+    
+    public delegate void _IZKEMEvents_OnAttTransactionEx_NewEventHandler(object sender, _IZKEMEvents_OnAttTransactionEx_NewEvent e);
+    
+    public class _IZKEMEvents_OnAttTransactionEvent
+    {
+        
+        public int enrollNumber;
+        
+        public int isInValid;
+        
+        public int attState;
+        
+        public int verifyMethod;
+        
+        public int year;
+        
+        public int month;
+        
+        public int day;
+        
+        public int hour;
+        
+        public int minute;
+        
+        public int second;
+        
+        public _IZKEMEvents_OnAttTransactionEvent(int enrollNumber, int isInValid, int attState, int verifyMethod, int year, int month, int day, int hour, int minute, int second)
+        {
+            this.enrollNumber = enrollNumber;
+            this.isInValid = isInValid;
+            this.attState = attState;
+            this.verifyMethod = verifyMethod;
+            this.year = year;
+            this.month = month;
+            this.day = day;
+            this.hour = hour;
+            this.minute = minute;
+            this.second = second;
+        }
+    }
+    
+    public class _IZKEMEvents_OnKeyPressEvent
+    {
+        
+        public int key;
+        
+        public _IZKEMEvents_OnKeyPressEvent(int key)
+        {
+            this.key = key;
+        }
+    }
+    
+    public class _IZKEMEvents_OnEnrollFingerEvent
+    {
+        
+        public int enrollNumber;
+        
+        public int fingerIndex;
+        
+        public int actionResult;
+        
+        public int templateLength;
+        
+        public _IZKEMEvents_OnEnrollFingerEvent(int enrollNumber, int fingerIndex, int actionResult, int templateLength)
+        {
+            this.enrollNumber = enrollNumber;
+            this.fingerIndex = fingerIndex;
+            this.actionResult = actionResult;
+            this.templateLength = templateLength;
+        }
+    }
+    
+    public class _IZKEMEvents_OnNewUserEvent
+    {
+        
+        public int enrollNumber;
+        
+        public _IZKEMEvents_OnNewUserEvent(int enrollNumber)
+        {
+            this.enrollNumber = enrollNumber;
+        }
+    }
+    
+    public class _IZKEMEvents_OnEMDataEvent
+    {
+        
+        public int dataType;
+        
+        public int dataLen;
+        
+        public sbyte dataBuffer;
+        
+        public _IZKEMEvents_OnEMDataEvent(int dataType, int dataLen, sbyte dataBuffer)
+        {
+            this.dataType = dataType;
+            this.dataLen = dataLen;
+            this.dataBuffer = dataBuffer;
+        }
+    }
+    
+    public class _IZKEMEvents_OnVerifyEvent
+    {
+        
+        public int userID;
+        
+        public _IZKEMEvents_OnVerifyEvent(int userID)
+        {
+            this.userID = userID;
+        }
+    }
+    
+    public class _IZKEMEvents_OnFingerFeatureEvent
+    {
+        
+        public int score;
+        
+        public _IZKEMEvents_OnFingerFeatureEvent(int score)
+        {
+            this.score = score;
+        }
+    }
+    
+    public class _IZKEMEvents_OnHIDNumEvent
+    {
+        
+        public int cardNumber;
+        
+        public _IZKEMEvents_OnHIDNumEvent(int cardNumber)
+        {
+            this.cardNumber = cardNumber;
+        }
+    }
+    
+    public class _IZKEMEvents_OnDoorEvent
+    {
+        
+        public int eventType;
+        
+        public _IZKEMEvents_OnDoorEvent(int eventType)
+        {
+            this.eventType = eventType;
+        }
+    }
+    
+    public class _IZKEMEvents_OnAlarmEvent
+    {
+        
+        public int alarmType;
+        
+        public int enrollNumber;
+        
+        public int verified;
+        
+        public _IZKEMEvents_OnAlarmEvent(int alarmType, int enrollNumber, int verified)
+        {
+            this.alarmType = alarmType;
+            this.enrollNumber = enrollNumber;
+            this.verified = verified;
+        }
+    }
+    
+    public class _IZKEMEvents_OnWriteCardEvent
+    {
+        
+        public int enrollNumber;
+        
+        public int actionResult;
+        
+        public int length;
+        
+        public _IZKEMEvents_OnWriteCardEvent(int enrollNumber, int actionResult, int length)
+        {
+            this.enrollNumber = enrollNumber;
+            this.actionResult = actionResult;
+            this.length = length;
+        }
+    }
+    
+    public class _IZKEMEvents_OnEmptyCardEvent
+    {
+        
+        public int actionResult;
+        
+        public _IZKEMEvents_OnEmptyCardEvent(int actionResult)
+        {
+            this.actionResult = actionResult;
+        }
+    }
+    
+    public class _IZKEMEvents_OnDeleteTemplateEvent
+    {
+        
+        public int enrollNumber;
+        
+        public int fingerIndex;
+        
+        public _IZKEMEvents_OnDeleteTemplateEvent(int enrollNumber, int fingerIndex)
+        {
+            this.enrollNumber = enrollNumber;
+            this.fingerIndex = fingerIndex;
+        }
+    }
+    
+    public class _IZKEMEvents_OnAttTransactionExEvent
+    {
+        
+        public string enrollNumber;
+        
+        public int isInValid;
+        
+        public int attState;
+        
+        public int verifyMethod;
+        
+        public int year;
+        
+        public int month;
+        
+        public int day;
+        
+        public int hour;
+        
+        public int minute;
+        
+        public int second;
+        
+        public int workCode;
+        
+        public _IZKEMEvents_OnAttTransactionExEvent(string enrollNumber, int isInValid, int attState, int verifyMethod, int year, int month, int day, int hour, int minute, int second, int workCode)
+        {
+            this.enrollNumber = enrollNumber;
+            this.isInValid = isInValid;
+            this.attState = attState;
+            this.verifyMethod = verifyMethod;
+            this.year = year;
+            this.month = month;
+            this.day = day;
+            this.hour = hour;
+            this.minute = minute;
+            this.second = second;
+            this.workCode = workCode;
+        }
+    }
+    
+    public class _IZKEMEvents_OnEnrollFingerExEvent
+    {
+        
+        public string enrollNumber;
+        
+        public int fingerIndex;
+        
+        public int actionResult;
+        
+        public int templateLength;
+        
+        public _IZKEMEvents_OnEnrollFingerExEvent(string enrollNumber, int fingerIndex, int actionResult, int templateLength)
+        {
+            this.enrollNumber = enrollNumber;
+            this.fingerIndex = fingerIndex;
+            this.actionResult = actionResult;
+            this.templateLength = templateLength;
+        }
+    }
+    
+    public class _IZKEMEvents_OnGeneralEventEvent
+    {
+        
+        public string dataStr;
+        
+        public _IZKEMEvents_OnGeneralEventEvent(string dataStr)
+        {
+            this.dataStr = dataStr;
+        }
+    }
+    
+    public class _IZKEMEvents_OnAttTransactionEx_NewEvent
+    {
+        
+        public string enrollNumber;
+        
+        public int isInValid;
+        
+        public int attState;
+        
+        public int verifyMethod;
+        
+        public int year;
+        
+        public int month;
+        
+        public int day;
+        
+        public int hour;
+        
+        public int minute;
+        
+        public int second;
+        
+        public string workCode;
+        
+        public _IZKEMEvents_OnAttTransactionEx_NewEvent(string enrollNumber, int isInValid, int attState, int verifyMethod, int year, int month, int day, int hour, int minute, int second, string workCode)
+        {
+            this.enrollNumber = enrollNumber;
+            this.isInValid = isInValid;
+            this.attState = attState;
+            this.verifyMethod = verifyMethod;
+            this.year = year;
+            this.month = month;
+            this.day = day;
+            this.hour = hour;
+            this.minute = minute;
+            this.second = second;
+            this.workCode = workCode;
+        }
+    }
+    
+    public class AxCZKEMEventMulticaster : zkemkeeper._IZKEMEvents
+    {
+        
+        private AxCZKEM parent;
+        
+        public AxCZKEMEventMulticaster(AxCZKEM parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnAttTransaction(int EnrollNumber, int IsInValid, int AttState, int VerifyMethod, int Year, int Month, int Day, int Hour, int Minute, int Second)
+        {
+            _IZKEMEvents_OnAttTransactionEvent onAttTransactionEvent = new _IZKEMEvents_OnAttTransactionEvent(EnrollNumber, IsInValid, AttState, VerifyMethod, Year, Month, Day, Hour, Minute, Second);
+            this.parent.RaiseOnOnAttTransaction(this.parent, onAttTransactionEvent);
+        }
+        
+        public virtual void OnKeyPress(int Key)
+        {
+            _IZKEMEvents_OnKeyPressEvent onKeyPressEvent = new _IZKEMEvents_OnKeyPressEvent(Key);
+            this.parent.RaiseOnOnKeyPress(this.parent, onKeyPressEvent);
+        }
+        
+        public virtual void OnEnrollFinger(int EnrollNumber, int FingerIndex, int ActionResult, int TemplateLength)
+        {
+            _IZKEMEvents_OnEnrollFingerEvent onEnrollFingerEvent = new _IZKEMEvents_OnEnrollFingerEvent(EnrollNumber, FingerIndex, ActionResult, TemplateLength);
+            this.parent.RaiseOnOnEnrollFinger(this.parent, onEnrollFingerEvent);
+        }
+        
+        public virtual void OnNewUser(int EnrollNumber)
+        {
+            _IZKEMEvents_OnNewUserEvent onNewUserEvent = new _IZKEMEvents_OnNewUserEvent(EnrollNumber);
+            this.parent.RaiseOnOnNewUser(this.parent, onNewUserEvent);
+        }
+        
+        public virtual void OnEMData(int DataType, int DataLen, ref sbyte DataBuffer)
+        {
+            _IZKEMEvents_OnEMDataEvent onEMDataEvent = new _IZKEMEvents_OnEMDataEvent(DataType, DataLen, DataBuffer);
+            this.parent.RaiseOnOnEMData(this.parent, onEMDataEvent);
+            DataBuffer = onEMDataEvent.dataBuffer;
+        }
+        
+        public virtual void OnConnected()
+        {
+            System.EventArgs onConnectedEvent = new System.EventArgs();
+            this.parent.RaiseOnOnConnected(this.parent, onConnectedEvent);
+        }
+        
+        public virtual void OnDisConnected()
+        {
+            System.EventArgs onDisConnectedEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDisConnected(this.parent, onDisConnectedEvent);
+        }
+        
+        public virtual void OnFinger()
+        {
+            System.EventArgs onFingerEvent = new System.EventArgs();
+            this.parent.RaiseOnOnFinger(this.parent, onFingerEvent);
+        }
+        
+        public virtual void OnVerify(int UserID)
+        {
+            _IZKEMEvents_OnVerifyEvent onVerifyEvent = new _IZKEMEvents_OnVerifyEvent(UserID);
+            this.parent.RaiseOnOnVerify(this.parent, onVerifyEvent);
+        }
+        
+        public virtual void OnFingerFeature(int Score)
+        {
+            _IZKEMEvents_OnFingerFeatureEvent onFingerFeatureEvent = new _IZKEMEvents_OnFingerFeatureEvent(Score);
+            this.parent.RaiseOnOnFingerFeature(this.parent, onFingerFeatureEvent);
+        }
+        
+        public virtual void OnHIDNum(int CardNumber)
+        {
+            _IZKEMEvents_OnHIDNumEvent onHIDNumEvent = new _IZKEMEvents_OnHIDNumEvent(CardNumber);
+            this.parent.RaiseOnOnHIDNum(this.parent, onHIDNumEvent);
+        }
+        
+        public virtual void OnDoor(int EventType)
+        {
+            _IZKEMEvents_OnDoorEvent onDoorEvent = new _IZKEMEvents_OnDoorEvent(EventType);
+            this.parent.RaiseOnOnDoor(this.parent, onDoorEvent);
+        }
+        
+        public virtual void OnAlarm(int AlarmType, int EnrollNumber, int Verified)
+        {
+            _IZKEMEvents_OnAlarmEvent onAlarmEvent = new _IZKEMEvents_OnAlarmEvent(AlarmType, EnrollNumber, Verified);
+            this.parent.RaiseOnOnAlarm(this.parent, onAlarmEvent);
+        }
+        
+        public virtual void OnWriteCard(int EnrollNumber, int ActionResult, int Length)
+        {
+            _IZKEMEvents_OnWriteCardEvent onWriteCardEvent = new _IZKEMEvents_OnWriteCardEvent(EnrollNumber, ActionResult, Length);
+            this.parent.RaiseOnOnWriteCard(this.parent, onWriteCardEvent);
+        }
+        
+        public virtual void OnEmptyCard(int ActionResult)
+        {
+            _IZKEMEvents_OnEmptyCardEvent onEmptyCardEvent = new _IZKEMEvents_OnEmptyCardEvent(ActionResult);
+            this.parent.RaiseOnOnEmptyCard(this.parent, onEmptyCardEvent);
+        }
+        
+        public virtual void OnDeleteTemplate(int EnrollNumber, int FingerIndex)
+        {
+            _IZKEMEvents_OnDeleteTemplateEvent onDeleteTemplateEvent = new _IZKEMEvents_OnDeleteTemplateEvent(EnrollNumber, FingerIndex);
+            this.parent.RaiseOnOnDeleteTemplate(this.parent, onDeleteTemplateEvent);
+        }
+        
+        public virtual void OnAttTransactionEx(string EnrollNumber, int IsInValid, int AttState, int VerifyMethod, int Year, int Month, int Day, int Hour, int Minute, int Second, int WorkCode)
+        {
+            _IZKEMEvents_OnAttTransactionExEvent onAttTransactionExEvent = new _IZKEMEvents_OnAttTransactionExEvent(EnrollNumber, IsInValid, AttState, VerifyMethod, Year, Month, Day, Hour, Minute, Second, WorkCode);
+            this.parent.RaiseOnOnAttTransactionEx(this.parent, onAttTransactionExEvent);
+        }
+        
+        public virtual void OnEnrollFingerEx(string EnrollNumber, int FingerIndex, int ActionResult, int TemplateLength)
+        {
+            _IZKEMEvents_OnEnrollFingerExEvent onEnrollFingerExEvent = new _IZKEMEvents_OnEnrollFingerExEvent(EnrollNumber, FingerIndex, ActionResult, TemplateLength);
+            this.parent.RaiseOnOnEnrollFingerEx(this.parent, onEnrollFingerExEvent);
+        }
+        
+        public virtual void OnGeneralEvent(string DataStr)
+        {
+            _IZKEMEvents_OnGeneralEventEvent onGeneralEventEvent = new _IZKEMEvents_OnGeneralEventEvent(DataStr);
+            this.parent.RaiseOnOnGeneralEvent(this.parent, onGeneralEventEvent);
+        }
+        
+        public virtual void OnAttTransactionEx_New(string EnrollNumber, int IsInValid, int AttState, int VerifyMethod, int Year, int Month, int Day, int Hour, int Minute, int Second, string WorkCode)
+        {
+            _IZKEMEvents_OnAttTransactionEx_NewEvent onAttTransactionEx_NewEvent = new _IZKEMEvents_OnAttTransactionEx_NewEvent(EnrollNumber, IsInValid, AttState, VerifyMethod, Year, Month, Day, Hour, Minute, Second, WorkCode);
+            this.parent.RaiseOnOnAttTransactionEx_New(this.parent, onAttTransactionEx_NewEvent);
+        }
+    }
 }
