@@ -34,7 +34,7 @@ namespace Example
 
             string template;
             int length;
-            System.Console.WriteLine("SSR_SetUserTmpStr 1 finger 6: {0}", control.SSR_SetUserTmpStr(Machine, "1", 6, "TVNTUzIxAAAD"));
+            System.Console.WriteLine("SSR_SetUserTmpStr 1 finger 6: {0}", control.SSR_SetUserTmpStr(Machine, "1", 6, "finger-6-of-Ann"));
             System.Console.WriteLine("SSR_GetUserTmpStr 1 finger 6: {0}", control.SSR_GetUserTmpStr(Machine, "1", 6, out template, out length));
             System.Console.WriteLine("  template {0} length {1}", template, length);
 

@@ -1374,6 +1374,7 @@ namespace zkemkeeper
             return true;
         }
 
+        // 1 while connected, -1 when not.
         public int GetDeviceStatusEx(int dwMachineNumber)
         {
             this.Ready();
