@@ -124,9 +124,9 @@ namespace zkemkeeper
             return time.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        private static bool Within(object time, string start, string end)
+        private static bool Within(object time, System.DateTime start, System.DateTime end)
         {
-            return ((((System.DateTime)time) >= CZKEMClass.Time(start)) && (((System.DateTime)time) <= CZKEMClass.Time(end)));
+            return ((((System.DateTime)time) >= start) && (((System.DateTime)time) <= end));
         }
 
         private static string[] Lines(string text)
@@ -1142,7 +1142,9 @@ namespace zkemkeeper
 
         public bool ReadTimeGLogData(int dwMachineNumber, string sTime, string eTime)
         {
-            return this.Load("glog", record => CZKEMClass.Within(record[1], sTime, eTime));
+            System.DateTime start = CZKEMClass.Time(sTime);
+            System.DateTime end = CZKEMClass.Time(eTime);
+            return this.Load("glog", record => CZKEMClass.Within(record[1], start, end));
         }
 
         public bool ReadLastestLogData(int dwMachineNumber, int newLog, int dwYear, int dwMonth, int dwDay, int dwHour, int dwMinute, int dwSecond)
@@ -1224,12 +1226,15 @@ namespace zkemkeeper
 
         public bool DeleteAttlogBetweenTheDate(int dwMachineNumber, string sTime, string eTime)
         {
-            return this.RemoveWhere("glog", record => CZKEMClass.Within(record[1], sTime, eTime));
+            System.DateTime start = CZKEMClass.Time(sTime);
+            System.DateTime end = CZKEMClass.Time(eTime);
+            return this.RemoveWhere("glog", record => CZKEMClass.Within(record[1], start, end));
         }
 
         public bool DeleteAttlogByTime(int dwMachineNumber, string sTime)
         {
-            return this.RemoveWhere("glog", record => (((System.DateTime)record[1]) <= CZKEMClass.Time(sTime)));
+            System.DateTime until = CZKEMClass.Time(sTime);
+            return this.RemoveWhere("glog", record => (((System.DateTime)record[1]) <= until));
         }
 
         public bool ClearGLog(int dwMachineNumber)
@@ -1268,7 +1273,7 @@ namespace zkemkeeper
         {
             System.DateTime start = new System.DateTime(dwYear_S, dwMonth_S, dwDay_S, dwHour_S, dwMinute_S, dwSecond_S);
             System.DateTime end = new System.DateTime(dwYear_E, dwMonth_E, dwDay_E, dwHour_E, dwMinute_E, dwSecond_E);
-            return this.Load("slog", record => ((((System.DateTime)record[1]) >= start) && (((System.DateTime)record[1]) <= end)));
+            return this.Load("slog", record => CZKEMClass.Within(record[1], start, end));
         }
 
         public bool GetSuperLogDataEx(int dwMachineNumber, ref string enrollNumber, ref int params4, ref int params1, ref int params2, ref int dwManipulation, ref int params3, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
@@ -2255,12 +2260,16 @@ namespace zkemkeeper
         public bool GetPhotoNamesByTime(int dwMachineNumber, int iFlag, string sTime, string eTime, out string allPhotoName)
         {
             allPhotoName = null;
-            return this.List("photo", photo => CZKEMClass.Within(photo[2], sTime, eTime), photo => (string)photo[0], ref allPhotoName);
+            System.DateTime start = CZKEMClass.Time(sTime);
+            System.DateTime end = CZKEMClass.Time(eTime);
+            return this.List("photo", photo => CZKEMClass.Within(photo[2], start, end), photo => (string)photo[0], ref allPhotoName);
         }
 
         public bool ClearPhotoByTime(int dwMachineNumber, int iFlag, string sTime, string eTime)
         {
-            return this.RemoveWhere("photo", photo => CZKEMClass.Within(photo[2], sTime, eTime));
+            System.DateTime start = CZKEMClass.Time(sTime);
+            System.DateTime end = CZKEMClass.Time(eTime);
+            return this.RemoveWhere("photo", photo => CZKEMClass.Within(photo[2], start, end));
         }
 
         public bool GetPhotoCount(int dwMachineNumber, out int count, int iFlag)
@@ -2334,7 +2343,8 @@ namespace zkemkeeper
 
         public bool SSR_DeleteDeviceData(int dwMachineNumber, string tableName, string datas, string options)
         {
-            return this.RemoveWhere(("table " + tableName), row => CZKEMClass.Lines(datas).Any(filter => CZKEMClass.Matches(row, filter)));
+            string[] filters = CZKEMClass.Lines(datas);
+            return this.RemoveWhere(("table " + tableName), row => filters.Any(filter => CZKEMClass.Matches(row, filter)));
         }
 
         public bool ClearDataEx(int dwMachineNumber, string tableName)
@@ -2361,8 +2371,8 @@ namespace zkemkeeper
         // The report: the user's attendance records in the given span, as an HTML table in tempPath\outFileName.
         public bool SSR_OutPutHTMLRep(int dwMachineNumber, string dwEnrollNumber, string attFile, string userFile, string deptFile, string timeClassFile, string attruleFile, int bYear, int bMonth, int bDay, int bHour, int bMinute, int bSecond, int eYear, int eMonth, int eDay, int eHour, int eMinute, int eSecond, string tempPath, string outFileName, int hTMLFlag, int resv1, string resv2)
         {
-            string start = CZKEMClass.Stamp(new System.DateTime(bYear, bMonth, bDay, bHour, bMinute, bSecond));
-            string end = CZKEMClass.Stamp(new System.DateTime(eYear, eMonth, eDay, eHour, eMinute, eSecond));
+            System.DateTime start = new System.DateTime(bYear, bMonth, bDay, bHour, bMinute, bSecond);
+            System.DateTime end = new System.DateTime(eYear, eMonth, eDay, eHour, eMinute, eSecond);
             string rows = null;
             if ((!this.List("glog", record => ((((string)record[2]) == dwEnrollNumber) && CZKEMClass.Within(record[1], start, end)), record => ("<tr><td>" + CZKEMClass.Stamp((System.DateTime)record[1]) + "</td><td>" + record[3] + "</td><td>" + record[4] + "</td></tr>"), ref rows)))
             {
