@@ -90,13 +90,13 @@ namespace zkemkeeper
             this.sinks.Add(sink);
         }
 
-        // A person at the terminal: the punch is kept as an attendance record and, when RegEvent's mask has
-        // bit 1 set, reported to the sinks.
+        // A person at the terminal: the punch is kept as an attendance record and, while connected with
+        // RegEvent's mask having bit 1 set, reported to the sinks.
         public void Punch(string enrollNumber, int verifyMode, int inOutMode, System.DateTime time, int workCode)
         {
             this.sequence++;
             this.Table("glog")[this.sequence.ToString("D9")] = new object[] { this.sequence.ToString("D9"), time, enrollNumber, verifyMode, inOutMode, workCode };
-            if (((this.eventMask & 1) != 0))
+            if ((this.connected && ((this.eventMask & 1) != 0)))
             {
                 this.Fire(sink => sink.OnAttTransactionEx(enrollNumber, 0, inOutMode, verifyMode, time.Year, time.Month, time.Day, time.Hour, time.Minute, time.Second, workCode));
             }
@@ -313,13 +313,15 @@ namespace zkemkeeper
             return records.Dequeue();
         }
 
-        private bool List(string kind, System.Func<object[], bool> where, System.Func<object[], string> row, ref string text)
+        // A list of names holds each once; a list of records (distinct false) holds every record, alike or not.
+        private bool List(string kind, System.Func<object[], bool> where, System.Func<object[], string> row, ref string text, bool distinct = true)
         {
             if ((!this.Ready()))
             {
                 return false;
             }
-            string[] rows = this.Table(kind).Values.Where(where).Select(row).Distinct().ToArray();
+            System.Collections.Generic.IEnumerable<string> selected = this.Table(kind).Values.Where(where).Select(row);
+            string[] rows = (distinct ? selected.Distinct() : selected).ToArray();
             text = string.Join("\r\n", rows);
             return this.Found((rows.Length > 0));
         }
@@ -2307,6 +2309,8 @@ namespace zkemkeeper
                     this.memory[(string)kind.Key] = (System.Collections.Generic.SortedDictionary<string, object[]>)kind.Value;
                 }
             }
+            // Records numbered after this terminal's or the backup's last, whichever is later.
+            this.sequence = this.Table("glog").Keys.Concat(this.Table("slog").Keys).Select(CZKEMClass.Number).Concat(new int[] { this.sequence }).Max();
             this.Note(dataFile, 1);
             return true;
         }
@@ -2333,7 +2337,7 @@ namespace zkemkeeper
         {
             string[] names = filedNames.Split(new char[] { '\t', ',' }, System.StringSplitOptions.RemoveEmptyEntries);
             buffer = null;
-            return this.List(("table " + tableName), row => CZKEMClass.Matches(row, filter), row => string.Join("\t", row.Skip(1).Cast<string>().Where(field => ((filedNames == "*") || names.Contains(field.Split('=')[0])))), ref buffer);
+            return this.List(("table " + tableName), row => CZKEMClass.Matches(row, filter), row => string.Join("\t", row.Skip(1).Cast<string>().Where(field => ((filedNames == "*") || names.Contains(field.Split('=')[0])))), ref buffer, false);
         }
 
         public int SSR_GetDeviceDataCount(string tableName, string filter, string options)
@@ -2374,7 +2378,7 @@ namespace zkemkeeper
             System.DateTime start = new System.DateTime(bYear, bMonth, bDay, bHour, bMinute, bSecond);
             System.DateTime end = new System.DateTime(eYear, eMonth, eDay, eHour, eMinute, eSecond);
             string rows = null;
-            if ((!this.List("glog", record => ((((string)record[2]) == dwEnrollNumber) && CZKEMClass.Within(record[1], start, end)), record => ("<tr><td>" + CZKEMClass.Stamp((System.DateTime)record[1]) + "</td><td>" + record[3] + "</td><td>" + record[4] + "</td></tr>"), ref rows)))
+            if ((!this.List("glog", record => ((((string)record[2]) == dwEnrollNumber) && CZKEMClass.Within(record[1], start, end)), record => ("<tr><td>" + CZKEMClass.Stamp((System.DateTime)record[1]) + "</td><td>" + record[3] + "</td><td>" + record[4] + "</td></tr>"), ref rows, false)))
             {
                 return false;
             }

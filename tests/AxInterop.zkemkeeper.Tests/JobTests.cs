@@ -335,6 +335,17 @@ namespace Axzkemkeeper.Tests
                 Xunit.Assert.True(this.control.SendFile(Machine, sent));
                 Xunit.Assert.True(this.control.ReadFile(Machine, "logo.jpg", received));
                 Xunit.Assert.Equal(bytes, System.IO.File.ReadAllBytes(received));
+                string backup = System.IO.Path.Combine(folder, "backup.dat");
+                Xunit.Assert.True(this.control.BackupData(backup));
+                using (Axzkemkeeper.AxCZKEM other = new Axzkemkeeper.AxCZKEM())
+                {
+                    zkemkeeper.ActiveXHost.Attach(other, new zkemkeeper.CZKEMClass(), new Axzkemkeeper.AxCZKEMEventMulticaster(other));
+                    int records = 0;
+                    Xunit.Assert.True(other.Connect_Net("127.0.0.1", 4370));
+                    Xunit.Assert.True(other.RestoreData(backup));
+                    Xunit.Assert.True(other.GetDeviceStatus(Machine, 5, ref records));
+                    Xunit.Assert.Equal((this.Status(5) + 1), records);
+                }
             }
             finally
             {
@@ -353,6 +364,9 @@ namespace Axzkemkeeper.Tests
             Xunit.Assert.Equal("Name=Bob", rows);
             Xunit.Assert.True(this.control.SSR_DeleteDeviceData(Machine, "user", "Pin=1", ""));
             Xunit.Assert.Equal(1, this.control.SSR_GetDeviceDataCount("user", "", ""));
+            Xunit.Assert.True(this.control.SSR_SetDeviceData(Machine, "user", "Pin=3\tName=Bob", ""));
+            Xunit.Assert.True(this.control.SSR_GetDeviceData(Machine, out rows, 4096, "user", "Name", "", ""));
+            Xunit.Assert.Equal("Name=Bob\r\nName=Bob", rows);
         }
 
         [Xunit.Fact]
@@ -364,6 +378,8 @@ namespace Axzkemkeeper.Tests
             this.terminal.Punch("5", 1, 0, new System.DateTime(2026, 2, 3, 9, 0, 0), 0);
             Xunit.Assert.True(this.control.RegEvent(Machine, 65535));
             this.terminal.Punch("6", 15, 1, new System.DateTime(2026, 2, 3, 9, 5, 30), 7);
+            this.control.Disconnect();
+            this.terminal.Punch("6", 15, 0, new System.DateTime(2026, 2, 3, 9, 6, 0), 7);
             Xunit.Assert.Equal(new string[] { "6,15,1,2026,2,3,9,5,30,7" }, raised);
         }
 
