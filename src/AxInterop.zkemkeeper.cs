@@ -338,8 +338,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetWorkCodeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             name = null;
-            bool result = this.ocx.SSR_GetWorkCodeEx(dwMachineNumber, workCodeNum, ref name);
-            return result;
+            return this.ocx.SSR_GetWorkCodeEx(dwMachineNumber, workCodeNum, ref name);
         }
         
         public virtual bool SSR_DeleteWorkCodeEx(int dwMachineNumber, string workCodeNum)
@@ -367,8 +366,7 @@ namespace Axzkemkeeper
             dwMinute = 0;
             dwSecond = 0;
             dwWorkCode = null;
-            bool result = this.ocx.SSR_GetGeneralLogDataEx(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwWorkCode);
-            return result;
+            return this.ocx.SSR_GetGeneralLogDataEx(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwWorkCode);
         }
         
         public virtual bool SSR_SetWorkCodeExBatch(int dwMachineNumber, string datas)
@@ -387,8 +385,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetWorkCodeExBatch", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             buffer = null;
-            bool result = this.ocx.SSR_GetWorkCodeExBatch(dwMachineNumber, ref buffer, bufferSize);
-            return result;
+            return this.ocx.SSR_GetWorkCodeExBatch(dwMachineNumber, ref buffer, bufferSize);
         }
         
         public virtual bool SSR_GetWorkCodeExByID(int dwMachineNumber, int workCodeID, out string workCodeNum, out string name)
@@ -399,8 +396,7 @@ namespace Axzkemkeeper
             }
             workCodeNum = null;
             name = null;
-            bool result = this.ocx.SSR_GetWorkCodeExByID(dwMachineNumber, workCodeID, ref workCodeNum, ref name);
-            return result;
+            return this.ocx.SSR_GetWorkCodeExByID(dwMachineNumber, workCodeID, ref workCodeNum, ref name);
         }
         
         public virtual bool SSR_GetWorkCodeIDByName(int dwMachineNumber, string workcodeName, out int workCodeID)
@@ -410,8 +406,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetWorkCodeIDByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             workCodeID = 0;
-            bool result = this.ocx.SSR_GetWorkCodeIDByName(dwMachineNumber, workcodeName, ref workCodeID);
-            return result;
+            return this.ocx.SSR_GetWorkCodeIDByName(dwMachineNumber, workcodeName, ref workCodeID);
         }
         
         public virtual bool SetEventMode(int nType)
@@ -431,8 +426,7 @@ namespace Axzkemkeeper
             }
             shortkeyIDName = null;
             functionIDName = null;
-            bool result = this.ocx.GetAllSFIDName(dwMachineNumber, ref shortkeyIDName, bufferSize1, ref functionIDName, bufferSize2);
-            return result;
+            return this.ocx.GetAllSFIDName(dwMachineNumber, ref shortkeyIDName, bufferSize1, ref functionIDName, bufferSize2);
         }
         
         public virtual bool SetShortkey(int dwMachineNumber, int shortKeyID, string shortKeyName, string functionName, int shortKeyFun, int stateCode, string stateName, string description, int stateAutoChange, string stateAutoChangeTime)
@@ -450,8 +444,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShortkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetShortkey(dwMachineNumber, shortKeyID, ref shortKeyName, ref functionName, ref shortKeyFun, ref stateCode, ref stateName, ref description, ref autoChange, ref autoChangeTime);
-            return result;
+            return this.ocx.GetShortkey(dwMachineNumber, shortKeyID, ref shortKeyName, ref functionName, ref shortKeyFun, ref stateCode, ref stateName, ref description, ref autoChange, ref autoChangeTime);
         }
         
         public virtual bool GetAllAppFun(int dwMachineNumber, out string appName, out string funofAppName)
@@ -462,8 +455,7 @@ namespace Axzkemkeeper
             }
             appName = null;
             funofAppName = null;
-            bool result = this.ocx.GetAllAppFun(dwMachineNumber, ref appName, ref funofAppName);
-            return result;
+            return this.ocx.GetAllAppFun(dwMachineNumber, ref appName, ref funofAppName);
         }
         
         public virtual bool GetAllRole(int dwMachineNumber, out string roleName)
@@ -473,8 +465,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllRole", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             roleName = null;
-            bool result = this.ocx.GetAllRole(dwMachineNumber, ref roleName);
-            return result;
+            return this.ocx.GetAllRole(dwMachineNumber, ref roleName);
         }
         
         public virtual bool GetAppOfRole(int dwMachineNumber, int permission, out string appName)
@@ -484,8 +475,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAppOfRole", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             appName = null;
-            bool result = this.ocx.GetAppOfRole(dwMachineNumber, permission, ref appName);
-            return result;
+            return this.ocx.GetAppOfRole(dwMachineNumber, permission, ref appName);
         }
         
         public virtual bool GetFunOfRole(int dwMachineNumber, int permission, out string funName)
@@ -495,8 +485,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFunOfRole", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             funName = null;
-            bool result = this.ocx.GetFunOfRole(dwMachineNumber, permission, ref funName);
-            return result;
+            return this.ocx.GetFunOfRole(dwMachineNumber, permission, ref funName);
         }
         
         public virtual bool SetPermOfAppFun(int dwMachineNumber, int permission, string appName, string funName)
@@ -524,8 +513,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUserDefRoleEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             enable = false;
-            bool result = this.ocx.IsUserDefRoleEnable(dwMachineNumber, permission, ref enable);
-            return result;
+            return this.ocx.IsUserDefRoleEnable(dwMachineNumber, permission, ref enable);
         }
         
         public virtual bool SearchDevice(string commType, string address, out string devBuffer, int devBufferSize)
@@ -535,8 +523,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             devBuffer = null;
-            bool result = this.ocx.SearchDevice(commType, address, ref devBuffer, devBufferSize);
-            return result;
+            return this.ocx.SearchDevice(commType, address, ref devBuffer, devBufferSize);
         }
         
         public virtual bool SetUserIDCardInfo(int dwMachineNumber, string strEnrollNumber, ref byte iDCardData, int dataLen)
@@ -555,8 +542,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserIDCardInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             iDCardData = 0;
-            bool result = this.ocx.GetUserIDCardInfo(dwMachineNumber, strEnrollNumber, ref iDCardData, ref dataLen);
-            return result;
+            return this.ocx.GetUserIDCardInfo(dwMachineNumber, strEnrollNumber, ref iDCardData, ref dataLen);
         }
         
         public virtual bool DelUserIDCardInfo(int dwMachineNumber, string strEnrollNumber)
@@ -592,8 +578,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetDeviceDataCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SSR_GetDeviceDataCount(tableName, filter, options);
-            return result;
+            return this.ocx.SSR_GetDeviceDataCount(tableName, filter, options);
         }
         
         public virtual bool SSR_DeleteDeviceData(int dwMachineNumber, string tableName, string datas, string options)
@@ -720,8 +705,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxBellIDInBellSchData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             maxBellID = 0;
-            bool result = this.ocx.GetMaxBellIDInBellSchData(dwMachineNumber, ref maxBellID);
-            return result;
+            return this.ocx.GetMaxBellIDInBellSchData(dwMachineNumber, ref maxBellID);
         }
         
         public virtual bool ReadAllBellSchData(int dwMachineNumber)
@@ -748,8 +732,7 @@ namespace Axzkemkeeper
             way = 0;
             inerBellDelay = 0;
             extBellDelay = 0;
-            bool result = this.ocx.GetEachBellInfo(dwMachineNumber, ref weekDay, ref index, ref enable, ref hour, ref min, ref voice, ref way, ref inerBellDelay, ref extBellDelay);
-            return result;
+            return this.ocx.GetEachBellInfo(dwMachineNumber, ref weekDay, ref index, ref enable, ref hour, ref min, ref voice, ref way, ref inerBellDelay, ref extBellDelay);
         }
         
         public virtual bool SetUserValidDate(int dwMachineNumber, string userID, int expires, int validCount, string startDate, string endDate)
@@ -771,9 +754,7 @@ namespace Axzkemkeeper
             validCount = 0;
             startDate = null;
             endDate = null;
-            bool result = this.ocx.GetUserValidDate(dwMachineNumber, userID, ref expires, ref validCount, ref startDate, ref endDate);
-
-            return result;
+            return this.ocx.GetUserValidDate(dwMachineNumber, userID, ref expires, ref validCount, ref startDate, ref endDate);
         }
 
         public virtual bool SetUserValidDateBatch(int dwMachineNumber, string datas)
@@ -792,8 +773,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserValidDateBatch", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             buffer = null;
-            bool result = this.ocx.GetUserValidDateBatch(dwMachineNumber, ref buffer, bufferSize);
-            return result;
+            return this.ocx.GetUserValidDateBatch(dwMachineNumber, ref buffer, bufferSize);
         }
         
         public virtual bool SetUserVerifyStyle(int dwMachineNumber, string dwEnrollNumber, int verifyStyle, ref byte reserved)
@@ -813,8 +793,7 @@ namespace Axzkemkeeper
             }
             verifyStyle = 0;
             reserved = 0;
-            bool result = this.ocx.GetUserVerifyStyle(dwMachineNumber, dwEnrollNumber, ref verifyStyle, ref reserved);
-            return result;
+            return this.ocx.GetUserVerifyStyle(dwMachineNumber, dwEnrollNumber, ref verifyStyle, ref reserved);
         }
         
         public virtual bool SetUserVerifyStyleBatch(int dwMachineNumber, string datas, ref byte reserved)
@@ -834,8 +813,7 @@ namespace Axzkemkeeper
             }
             buffer = null;
             reserved = 0;
-            bool result = this.ocx.GetUserVerifyStyleBatch(dwMachineNumber, ref buffer, bufferSize, ref reserved);
-            return result;
+            return this.ocx.GetUserVerifyStyleBatch(dwMachineNumber, ref buffer, bufferSize, ref reserved);
         }
         
         public virtual bool GetDeviceFirmwareVersion(int dwMachineNumber, ref string strVersion)
@@ -844,8 +822,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceFirmwareVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceFirmwareVersion(dwMachineNumber, ref strVersion);
-            return result;
+            return this.ocx.GetDeviceFirmwareVersion(dwMachineNumber, ref strVersion);
         }
         
         public virtual bool SendFileEx(int dwMachineNumber, string fileName, string filePath)
@@ -944,8 +921,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadUserAllTemplate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ReadUserAllTemplate(dwMachineNumber, dwEnrollNumber);
-            return result;
+            return this.ocx.ReadUserAllTemplate(dwMachineNumber, dwEnrollNumber);
         }
         
         public virtual bool UpdateFile(string fileName)
@@ -954,8 +930,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UpdateFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.UpdateFile(fileName);
-            return result;
+            return this.ocx.UpdateFile(fileName);
         }
         
         public virtual bool ReadLastestLogData(int dwMachineNumber, int newLog, int dwYear, int dwMonth, int dwDay, int dwHour, int dwMinute, int dwSecond)
@@ -964,8 +939,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastestLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ReadLastestLogData(dwMachineNumber, newLog, dwYear, dwMonth, dwDay, dwHour, dwMinute, dwSecond);
-            return result;
+            return this.ocx.ReadLastestLogData(dwMachineNumber, newLog, dwYear, dwMonth, dwDay, dwHour, dwMinute, dwSecond);
         }
         
         public virtual bool SetOptionCommPwd(int dwMachineNumber, string commKey)
@@ -992,8 +966,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuperLogDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSuperLogDataEx(dwMachineNumber, ref enrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
-            return result;
+            return this.ocx.GetSuperLogDataEx(dwMachineNumber, ref enrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
         }
         
         public virtual bool GetPhotoByName(int dwMachineNumber, string photoName, out byte photoData, out int photoLength)
@@ -1002,8 +975,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPhotoByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetPhotoByName(dwMachineNumber, photoName, out photoData, out photoLength);
-            return result;
+            return this.ocx.GetPhotoByName(dwMachineNumber, photoName, out photoData, out photoLength);
         }
         
         public virtual bool GetPhotoNamesByTime(int dwMachineNumber, int iFlag, string sTime, string eTime, out string allPhotoName)
@@ -1012,8 +984,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPhotoNamesByTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetPhotoNamesByTime(dwMachineNumber, iFlag, sTime, eTime, out allPhotoName);
-            return result;
+            return this.ocx.GetPhotoNamesByTime(dwMachineNumber, iFlag, sTime, eTime, out allPhotoName);
         }
         
         public virtual bool ClearPhotoByTime(int dwMachineNumber, int iFlag, string sTime, string eTime)
@@ -1031,8 +1002,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPhotoCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetPhotoCount(dwMachineNumber, out count, iFlag);
-            return result;
+            return this.ocx.GetPhotoCount(dwMachineNumber, out count, iFlag);
         }
         
         public virtual bool ClearDataEx(int dwMachineNumber, string tableName)
@@ -1068,8 +1038,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetDeviceData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetDeviceData(dwMachineNumber, out buffer, bufferSize, tableName, filedNames, filter, options);
-            return result;
+            return this.ocx.SSR_GetDeviceData(dwMachineNumber, out buffer, bufferSize, tableName, filedNames, filter, options);
         }
         
         public virtual bool UpdateLogo(int dwMachineNumber, string fileName)
@@ -1133,8 +1102,7 @@ namespace Axzkemkeeper
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDeviceTableData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             count = 0;
-            bool result = this.ocx.SetDeviceTableData(dwMachineNumber, tableName, datas, options, ref count);
-            return result;
+            return this.ocx.SetDeviceTableData(dwMachineNumber, tableName, datas, options, ref count);
         }
         
         public virtual void GetConnectStatus(ref int dwErrorCode)
@@ -1161,8 +1129,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceStatusEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetDeviceStatusEx(dwMachineNumber);
-            return result;
+            return this.ocx.GetDeviceStatusEx(dwMachineNumber);
         }
         
         public virtual bool SSR_EnableUser(int dwMachineNumber, string dwEnrollNumber, bool bFlag)
@@ -1315,8 +1282,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetWorkCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetWorkCode(aWorkCode, out name);
-            return result;
+            return this.ocx.SSR_GetWorkCode(aWorkCode, out name);
         }
         
         public virtual bool SSR_SetWorkCode(int aWorkCode, string name)
@@ -1352,8 +1318,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetSuperLogData(machineNumber, out number, out admin, out user, out manipulation, out time, out params1, out params2, out params3);
-            return result;
+            return this.ocx.SSR_GetSuperLogData(machineNumber, out number, out admin, out user, out manipulation, out time, out params1, out params2, out params3);
         }
         
         public virtual bool SSR_SetShortkey(int shortKeyID, int shortKeyFun, int stateCode, string stateName, int stateAutoChange, string stateAutoChangeTime)
@@ -1371,8 +1336,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetShortkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetShortkey(shortKeyID, ref shortKeyFun, ref stateCode, ref stateName, ref autoChange, ref autoChangeTime);
-            return result;
+            return this.ocx.SSR_GetShortkey(shortKeyID, ref shortKeyFun, ref stateCode, ref stateName, ref autoChange, ref autoChangeTime);
         }
         
         public virtual bool Connect_USB(int machineNumber)
@@ -1390,8 +1354,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuperLogData2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSuperLogData2(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecs);
-            return result;
+            return this.ocx.GetSuperLogData2(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecs);
         }
         
         public virtual bool GetUserFace(int dwMachineNumber, string dwEnrollNumber, int dwFaceIndex, ref byte tmpData, ref int tmpLength)
@@ -1400,8 +1363,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserFace(dwMachineNumber, dwEnrollNumber, dwFaceIndex, ref tmpData, ref tmpLength);
-            return result;
+            return this.ocx.GetUserFace(dwMachineNumber, dwEnrollNumber, dwFaceIndex, ref tmpData, ref tmpLength);
         }
         
         public virtual bool SetUserFace(int dwMachineNumber, string dwEnrollNumber, int dwFaceIndex, ref byte tmpData, int tmpLength)
@@ -1428,8 +1390,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserFaceStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserFaceStr(dwMachineNumber, dwEnrollNumber, dwFaceIndex, ref tmpData, ref tmpLength);
-            return result;
+            return this.ocx.GetUserFaceStr(dwMachineNumber, dwEnrollNumber, dwFaceIndex, ref tmpData, ref tmpLength);
         }
         
         public virtual bool SetUserFaceStr(int dwMachineNumber, string dwEnrollNumber, int dwFaceIndex, string tmpData, int tmpLength)
@@ -1663,8 +1624,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetUnLockGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetUnLockGroup(dwMachineNumber, combNo, ref group1, ref group2, ref group3, ref group4, ref group5);
-            return result;
+            return this.ocx.SSR_GetUnLockGroup(dwMachineNumber, combNo, ref group1, ref group2, ref group3, ref group4, ref group5);
         }
         
         public virtual bool SSR_SetGroupTZ(int dwMachineNumber, int groupNo, int tz1, int tz2, int tz3, int vaildHoliday, int verifyStyle)
@@ -1682,8 +1642,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetGroupTZ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetGroupTZ(dwMachineNumber, groupNo, ref tz1, ref tz2, ref tz3, ref vaildHoliday, ref verifyStyle);
-            return result;
+            return this.ocx.SSR_GetGroupTZ(dwMachineNumber, groupNo, ref tz1, ref tz2, ref tz3, ref vaildHoliday, ref verifyStyle);
         }
         
         public virtual bool SSR_GetHoliday(int dwMachineNumber, int holidayID, ref int beginMonth, ref int beginDay, ref int endMonth, ref int endDay, ref int timeZoneID)
@@ -1692,8 +1651,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetHoliday(dwMachineNumber, holidayID, ref beginMonth, ref beginDay, ref endMonth, ref endDay, ref timeZoneID);
-            return result;
+            return this.ocx.SSR_GetHoliday(dwMachineNumber, holidayID, ref beginMonth, ref beginDay, ref endMonth, ref endDay, ref timeZoneID);
         }
         
         public virtual bool SSR_SetHoliday(int dwMachineNumber, int holidayID, int beginMonth, int beginDay, int endMonth, int endDay, int timeZoneID)
@@ -1711,8 +1669,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlatform", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetPlatform(dwMachineNumber, ref platform);
-            return result;
+            return this.ocx.GetPlatform(dwMachineNumber, ref platform);
         }
         
         public virtual bool SSR_SetUserSMS(int dwMachineNumber, string dwEnrollNumber, int sMSID)
@@ -1739,8 +1696,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsTFTMachine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.IsTFTMachine(dwMachineNumber);
-            return result;
+            return this.ocx.IsTFTMachine(dwMachineNumber);
         }
         
         public virtual bool SetDeviceCommPwd(int dwMachineNumber, int commKey)
@@ -1758,8 +1714,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDoorState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDoorState(machineNumber, ref state);
-            return result;
+            return this.ocx.GetDoorState(machineNumber, ref state);
         }
         
         public virtual bool GetVendor(ref string strVendor)
@@ -1768,8 +1723,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVendor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetVendor(ref strVendor);
-            return result;
+            return this.ocx.GetVendor(ref strVendor);
         }
         
         public virtual bool GetSensorSN(int dwMachineNumber, ref string sensorSN)
@@ -1778,8 +1732,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSensorSN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSensorSN(dwMachineNumber, ref sensorSN);
-            return result;
+            return this.ocx.GetSensorSN(dwMachineNumber, ref sensorSN);
         }
         
         public virtual bool ReadCustData(int dwMachineNumber, ref string custData)
@@ -1788,8 +1741,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadCustData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ReadCustData(dwMachineNumber, ref custData);
-            return result;
+            return this.ocx.ReadCustData(dwMachineNumber, ref custData);
         }
         
         public virtual bool WriteCustData(int dwMachineNumber, string custData)
@@ -1834,8 +1786,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDataFile(dwMachineNumber, dataFlag, fileName);
-            return result;
+            return this.ocx.GetDataFile(dwMachineNumber, dataFlag, fileName);
         }
         
         public virtual bool WriteCard(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex1, ref byte tmpData1, int dwFingerIndex2, ref byte tmpData2, int dwFingerIndex3, ref byte tmpData3, int dwFingerIndex4, ref byte tmpData4)
@@ -1844,8 +1795,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteCard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.WriteCard(dwMachineNumber, dwEnrollNumber, dwFingerIndex1, ref tmpData1, dwFingerIndex2, ref tmpData2, dwFingerIndex3, ref tmpData3, dwFingerIndex4, ref tmpData4);
-            return result;
+            return this.ocx.WriteCard(dwMachineNumber, dwEnrollNumber, dwFingerIndex1, ref tmpData1, dwFingerIndex2, ref tmpData2, dwFingerIndex3, ref tmpData3, dwFingerIndex4, ref tmpData4);
         }
         
         public virtual bool GetGeneralExtLogData(int dwMachineNumber, ref int dwEnrollNumber, ref int dwVerifyMode, ref int dwInOutMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwWorkCode, ref int dwReserved)
@@ -1854,8 +1804,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralExtLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetGeneralExtLogData(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwWorkCode, ref dwReserved);
-            return result;
+            return this.ocx.GetGeneralExtLogData(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwWorkCode, ref dwReserved);
         }
         
         public virtual bool EmptyCard(int dwMachineNumber)
@@ -1873,8 +1822,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceStrInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceStrInfo(dwMachineNumber, dwInfo, out value);
-            return result;
+            return this.ocx.GetDeviceStrInfo(dwMachineNumber, dwInfo, out value);
         }
         
         public virtual bool GetSysOption(int dwMachineNumber, string option, out string value)
@@ -1883,8 +1831,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSysOption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSysOption(dwMachineNumber, option, out value);
-            return result;
+            return this.ocx.GetSysOption(dwMachineNumber, option, out value);
         }
         
         public virtual bool SetUserInfoEx(int dwMachineNumber, int dwEnrollNumber, int verifyStyle, ref byte reserved)
@@ -1902,8 +1849,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfoEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserInfoEx(dwMachineNumber, dwEnrollNumber, out verifyStyle, out reserved);
-            return result;
+            return this.ocx.GetUserInfoEx(dwMachineNumber, dwEnrollNumber, out verifyStyle, out reserved);
         }
         
         public virtual bool DeleteUserInfoEx(int dwMachineNumber, int dwEnrollNumber)
@@ -1921,8 +1867,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetGeneralLogData(dwMachineNumber, out dwEnrollNumber, out dwVerifyMode, out dwInOutMode, out dwYear, out dwMonth, out dwDay, out dwHour, out dwMinute, out dwSecond, ref dwWorkCode);
-            return result;
+            return this.ocx.SSR_GetGeneralLogData(dwMachineNumber, out dwEnrollNumber, out dwVerifyMode, out dwInOutMode, out dwYear, out dwMonth, out dwDay, out dwHour, out dwMinute, out dwSecond, ref dwWorkCode);
         }
 
         public virtual bool SSR_GetAllUserInfo(int dwMachineNumber, out string dwEnrollNumber, out string name, out string password, out int privilege, out bool enabled)
@@ -1931,8 +1876,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetAllUserInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetAllUserInfo(dwMachineNumber, out dwEnrollNumber, out name, out password, out privilege, out enabled);
-            return result;
+            return this.ocx.SSR_GetAllUserInfo(dwMachineNumber, out dwEnrollNumber, out name, out password, out privilege, out enabled);
         }
         
         public virtual bool SSR_GetUserInfo(int dwMachineNumber, string dwEnrollNumber, out string name, out string password, out int privilege, out bool enabled)
@@ -1941,8 +1885,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SSR_GetUserInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SSR_GetUserInfo(dwMachineNumber, dwEnrollNumber, out name, out password, out privilege, out enabled);
-            return result;
+            return this.ocx.SSR_GetUserInfo(dwMachineNumber, dwEnrollNumber, out name, out password, out privilege, out enabled);
         }
         
         public virtual bool SSR_GetUserTmp(int dwMachineNumber, string dwEnrollNumber, int dwFingerIndex, out byte tmpData, out int tmpLength)
@@ -2041,8 +1984,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWorkCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetWorkCode(workCodeID, out aWorkCode);
-            return result;
+            return this.ocx.GetWorkCode(workCodeID, out aWorkCode);
         }
         
         public virtual bool BackupData(string dataFile)
@@ -2141,8 +2083,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FPTempConvertNew", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.FPTempConvertNew(ref tmpData1, ref tmpData2, ref size);
-            return result;
+            return this.ocx.FPTempConvertNew(ref tmpData1, ref tmpData2, ref size);
         }
         
         public virtual bool FPTempConvertNewStr(string tmpData1, ref string tmpData2, ref int size)
@@ -2151,8 +2092,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FPTempConvertNewStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.FPTempConvertNewStr(tmpData1, ref tmpData2, ref size);
-            return result;
+            return this.ocx.FPTempConvertNewStr(tmpData1, ref tmpData2, ref size);
         }
         
         public virtual bool ReadAllTemplate(int dwMachineNumber)
@@ -2206,8 +2146,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceMAC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceMAC(dwMachineNumber, ref sMAC);
-            return result;
+            return this.ocx.GetDeviceMAC(dwMachineNumber, ref sMAC);
         }
         
         public virtual bool SetDeviceMAC(int dwMachineNumber, string sMAC)
@@ -2225,8 +2164,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWiegandFmt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetWiegandFmt(dwMachineNumber, ref sWiegandFmt);
-            return result;
+            return this.ocx.GetWiegandFmt(dwMachineNumber, ref sWiegandFmt);
         }
         
         public virtual bool SetWiegandFmt(int dwMachineNumber, string sWiegandFmt)
@@ -2253,8 +2191,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSMS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSMS(dwMachineNumber, iD, ref tag, ref validMinutes, ref startTime, ref content);
-            return result;
+            return this.ocx.GetSMS(dwMachineNumber, iD, ref tag, ref validMinutes, ref startTime, ref content);
         }
         
         public virtual bool SetSMS(int dwMachineNumber, int iD, int tag, int validMinutes, string startTime, string content)
@@ -2317,8 +2254,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogDataStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetGeneralLogDataStr(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref timeStr);
-            return result;
+            return this.ocx.GetGeneralLogDataStr(dwMachineNumber, ref dwEnrollNumber, ref dwVerifyMode, ref dwInOutMode, ref timeStr);
         }
         
         public virtual bool GetUserTmpStr(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex, ref string tmpData, ref int tmpLength)
@@ -2327,8 +2263,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserTmpStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserTmpStr(dwMachineNumber, dwEnrollNumber, dwFingerIndex, ref tmpData, ref tmpLength);
-            return result;
+            return this.ocx.GetUserTmpStr(dwMachineNumber, dwEnrollNumber, dwFingerIndex, ref tmpData, ref tmpLength);
         }
         
         public virtual bool SetUserTmpStr(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex, string tmpData)
@@ -2346,8 +2281,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollDataStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetEnrollDataStr(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
-            return result;
+            return this.ocx.GetEnrollDataStr(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
         }
         
         public virtual bool SetEnrollDataStr(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege, string dwEnrollData, int dwPassWord)
@@ -2365,8 +2299,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupTZStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetGroupTZStr(dwMachineNumber, groupIndex, ref tZs);
-            return result;
+            return this.ocx.GetGroupTZStr(dwMachineNumber, groupIndex, ref tZs);
         }
         
         public virtual bool SetGroupTZStr(int dwMachineNumber, int groupIndex, string tZs)
@@ -2384,8 +2317,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserTZStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserTZStr(dwMachineNumber, dwEnrollNumber, ref tZs);
-            return result;
+            return this.ocx.GetUserTZStr(dwMachineNumber, dwEnrollNumber, ref tZs);
         }
         
         public virtual bool SetUserTZStr(int dwMachineNumber, int dwEnrollNumber, string tZs)
@@ -2403,8 +2335,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FPTempConvertStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.FPTempConvertStr(tmpData1, ref tmpData2, ref size);
-            return result;
+            return this.ocx.FPTempConvertStr(tmpData1, ref tmpData2, ref size);
         }
         
         public virtual int GetFPTempLengthStr(string dwEnrollData)
@@ -2413,8 +2344,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFPTempLengthStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetFPTempLengthStr(dwEnrollData);
-            return result;
+            return this.ocx.GetFPTempLengthStr(dwEnrollData);
         }
         
         public virtual int get_AccTimeZones(int index)
@@ -2441,8 +2371,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfoByPIN2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserInfoByPIN2(dwMachineNumber, ref name, ref password, ref privilege, ref enabled);
-            return result;
+            return this.ocx.GetUserInfoByPIN2(dwMachineNumber, ref name, ref password, ref privilege, ref enabled);
         }
 
         public virtual bool GetUserInfoByCard(int dwMachineNumber, ref string name, ref string password, ref int privilege, ref bool enabled)
@@ -2451,8 +2380,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfoByCard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserInfoByCard(dwMachineNumber, ref name, ref password, ref privilege, ref enabled);
-            return result;
+            return this.ocx.GetUserInfoByCard(dwMachineNumber, ref name, ref password, ref privilege, ref enabled);
         }
         
         public virtual int get_CardNumber(int index)
@@ -2479,8 +2407,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.CaptureImage(fullImage, ref width, ref height, ref image, imageFile);
-            return result;
+            return this.ocx.CaptureImage(fullImage, ref width, ref height, ref image, imageFile);
         }
         
         public virtual bool UpdateFirmware(string firmwareFile)
@@ -2552,8 +2479,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetProductCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetProductCode(dwMachineNumber, out lpszProductCode);
-            return result;
+            return this.ocx.GetProductCode(dwMachineNumber, out lpszProductCode);
         }
 
         public virtual bool GetFirmwareVersion(int dwMachineNumber, ref string strVersion)
@@ -2562,8 +2488,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFirmwareVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetFirmwareVersion(dwMachineNumber, ref strVersion);
-            return result;
+            return this.ocx.GetFirmwareVersion(dwMachineNumber, ref strVersion);
         }
         
         public virtual bool GetSDKVersion(ref string strVersion)
@@ -2572,8 +2497,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSDKVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSDKVersion(ref strVersion);
-            return result;
+            return this.ocx.GetSDKVersion(ref strVersion);
         }
         
         public virtual bool ClearGLog(int dwMachineNumber)
@@ -2636,8 +2560,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserInfo(dwMachineNumber, dwEnrollNumber, ref name, ref password, ref privilege, ref enabled);
-            return result;
+            return this.ocx.GetUserInfo(dwMachineNumber, dwEnrollNumber, ref name, ref password, ref privilege, ref enabled);
         }
 
         public virtual bool SetDeviceIP(int dwMachineNumber, string iPAddr)
@@ -2655,8 +2578,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceIP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceIP(dwMachineNumber, ref iPAddr);
-            return result;
+            return this.ocx.GetDeviceIP(dwMachineNumber, ref iPAddr);
         }
         
         public virtual bool GetUserTmp(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex, ref byte tmpData, ref int tmpLength)
@@ -2665,8 +2587,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserTmp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserTmp(dwMachineNumber, dwEnrollNumber, dwFingerIndex, ref tmpData, ref tmpLength);
-            return result;
+            return this.ocx.GetUserTmp(dwMachineNumber, dwEnrollNumber, dwFingerIndex, ref tmpData, ref tmpLength);
         }
         
         public virtual bool SetUserTmp(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex, ref byte tmpData)
@@ -2684,8 +2605,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetAllUserInfo(dwMachineNumber, ref dwEnrollNumber, ref name, ref password, ref privilege, ref enabled);
-            return result;
+            return this.ocx.GetAllUserInfo(dwMachineNumber, ref dwEnrollNumber, ref name, ref password, ref privilege, ref enabled);
         }
         
         public virtual bool DelUserTmp(int dwMachineNumber, int dwEnrollNumber, int dwFingerIndex)
@@ -2712,8 +2632,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FPTempConvert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.FPTempConvert(ref tmpData1, ref tmpData2, ref size);
-            return result;
+            return this.ocx.FPTempConvert(ref tmpData1, ref tmpData2, ref size);
         }
         
         public virtual bool SetCommPassword(int commKey)
@@ -2731,8 +2650,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserGroup(dwMachineNumber, dwEnrollNumber, ref userGrp);
-            return result;
+            return this.ocx.GetUserGroup(dwMachineNumber, dwEnrollNumber, ref userGrp);
         }
         
         public virtual bool SetUserGroup(int dwMachineNumber, int dwEnrollNumber, int userGrp)
@@ -2750,8 +2668,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTZInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetTZInfo(dwMachineNumber, tZIndex, ref tZ);
-            return result;
+            return this.ocx.GetTZInfo(dwMachineNumber, tZIndex, ref tZ);
         }
         
         public virtual bool SetTZInfo(int dwMachineNumber, int tZIndex, string tZ)
@@ -2760,8 +2677,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTZInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SetTZInfo(dwMachineNumber, tZIndex, tZ);
-            return result;
+            return this.ocx.SetTZInfo(dwMachineNumber, tZIndex, tZ);
         }
         
         public virtual bool GetUnlockGroups(int dwMachineNumber, ref string grps)
@@ -2770,8 +2686,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUnlockGroups", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUnlockGroups(dwMachineNumber, ref grps);
-            return result;
+            return this.ocx.GetUnlockGroups(dwMachineNumber, ref grps);
         }
         
         public virtual bool SetUnlockGroups(int dwMachineNumber, string grps)
@@ -2780,8 +2695,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUnlockGroups", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SetUnlockGroups(dwMachineNumber, grps);
-            return result;
+            return this.ocx.SetUnlockGroups(dwMachineNumber, grps);
         }
         
         public virtual bool GetGroupTZs(int dwMachineNumber, int groupIndex, ref int tZs)
@@ -2790,8 +2704,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupTZs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetGroupTZs(dwMachineNumber, groupIndex, ref tZs);
-            return result;
+            return this.ocx.GetGroupTZs(dwMachineNumber, groupIndex, ref tZs);
         }
         
         public virtual bool SetGroupTZs(int dwMachineNumber, int groupIndex, ref int tZs)
@@ -2800,8 +2713,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetGroupTZs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SetGroupTZs(dwMachineNumber, groupIndex, ref tZs);
-            return result;
+            return this.ocx.SetGroupTZs(dwMachineNumber, groupIndex, ref tZs);
         }
         
         public virtual bool GetUserTZs(int dwMachineNumber, int dwEnrollNumber, ref int tZs)
@@ -2810,8 +2722,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserTZs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetUserTZs(dwMachineNumber, dwEnrollNumber, ref tZs);
-            return result;
+            return this.ocx.GetUserTZs(dwMachineNumber, dwEnrollNumber, ref tZs);
         }
         
         public virtual bool SetUserTZs(int dwMachineNumber, int dwEnrollNumber, ref int tZs)
@@ -2820,8 +2731,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserTZs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SetUserTZs(dwMachineNumber, dwEnrollNumber, ref tZs);
-            return result;
+            return this.ocx.SetUserTZs(dwMachineNumber, dwEnrollNumber, ref tZs);
         }
         
         public virtual bool ACUnlock(int dwMachineNumber, int delay)
@@ -2839,8 +2749,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetACFun", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetACFun(ref aCFun);
-            return result;
+            return this.ocx.GetACFun(ref aCFun);
         }
         
         public virtual bool ClearAdministrators(int dwMachineNumber)
@@ -2921,8 +2830,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceStatus(dwMachineNumber, dwStatus, ref dwValue);
-            return result;
+            return this.ocx.GetDeviceStatus(dwMachineNumber, dwStatus, ref dwValue);
         }
         
         public virtual bool GetDeviceInfo(int dwMachineNumber, int dwInfo, ref int dwValue)
@@ -2931,8 +2839,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceInfo(dwMachineNumber, dwInfo, ref dwValue);
-            return result;
+            return this.ocx.GetDeviceInfo(dwMachineNumber, dwInfo, ref dwValue);
         }
         
         public virtual bool SetDeviceInfo(int dwMachineNumber, int dwInfo, int dwValue)
@@ -2995,8 +2902,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
-            return result;
+            return this.ocx.GetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
         }
         
         public virtual bool SetEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege, ref int dwEnrollData, int dwPassWord)
@@ -3014,8 +2920,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetDeviceTime(dwMachineNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
-            return result;
+            return this.ocx.GetDeviceTime(dwMachineNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
         }
         
         public virtual bool GetGeneralLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInOutMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -3024,8 +2929,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetGeneralLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return result;
+            return this.ocx.GetGeneralLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
         public virtual bool GetSuperLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int params4, ref int params1, ref int params2, ref int dwManipulation, ref int params3, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -3034,8 +2938,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSuperLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return result;
+            return this.ocx.GetSuperLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
         public virtual bool GetAllSLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int params4, ref int params1, ref int params2, ref int dwManipulation, ref int params3, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -3044,8 +2947,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllSLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetAllSLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return result;
+            return this.ocx.GetAllSLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref params4, ref params1, ref params2, ref dwManipulation, ref params3, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
         public virtual bool GetAllGLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInOutMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -3054,8 +2956,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetAllGLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return result;
+            return this.ocx.GetAllGLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInOutMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
         public virtual void ConvertPassword(int dwSrcPSW, ref int dwDestPSW, int dwLength)
@@ -3073,8 +2974,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ReadAllUserID(dwMachineNumber);
-            return result;
+            return this.ocx.ReadAllUserID(dwMachineNumber);
         }
         
         public virtual bool GetAllUserID(int dwMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable)
@@ -3083,8 +2983,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetAllUserID(dwMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
-            return result;
+            return this.ocx.GetAllUserID(dwMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
         }
         
         public virtual bool GetSerialNumber(int dwMachineNumber, out string dwSerialNumber)
@@ -3093,8 +2992,7 @@ namespace Axzkemkeeper
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSerialNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GetSerialNumber(dwMachineNumber, out dwSerialNumber);
-            return result;
+            return this.ocx.GetSerialNumber(dwMachineNumber, out dwSerialNumber);
         }
         
         public virtual bool ClearKeeperData(int dwMachineNumber)
